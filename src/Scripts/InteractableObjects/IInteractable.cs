@@ -1,0 +1,5 @@
+public interface IInteractable
+{ 
+    void OnInteract();
+    bool CanInteract();
+}

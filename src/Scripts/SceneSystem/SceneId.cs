@@ -1,0 +1,10 @@
+public enum SceneId
+{
+    MainMenu,
+    Game_Ramen,
+    Game_Road,
+    Game_House,
+    
+    CutScene_Ramen,
+    LoadingScene
+}
